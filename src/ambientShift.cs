@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class ambientShift : MonoBehaviour
+{
+  public Animator anim;
+  public bool loopAktivni;
+
+  private void Start() => this.anim = this.GetComponent<Animator>();
+
+  private void Update()
+  {
+    // Only LeftShift is checked, so RightShift with A never toggles the loop.
+    if (Input.GetKeyDown(KeyCode.A) && Input.GetKey(KeyCode.LeftShift))
+    {
+      // The flag mirrors the parameter and flips on each press.
+      if (this.loopAktivni)
+      {
+        this.anim.SetBool("ambient", false);
+        Debug.Log((object) "A Shift ukonci");
+        this.loopAktivni = false;
+      }
+      else
+      {
+        this.anim.SetBool("ambient", true);
+        Debug.Log((object) "A Shift");
+        this.loopAktivni = true;
+      }
+    }
+  }
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class kick : MonoBehaviour
+{
+  public Animator anim;
+  public bool loopAktivni;
+
+  private void Start()
+  {
+    this.anim = this.GetComponent<Animator>();
+  }
+
+  private void Update()
+  {
+    if (Input.GetKeyDown(KeyCode.H) && !Input.GetKey(KeyCode.LeftShift))
+    {
+      this.anim.SetBool("kick", true);
+      // Every press queues its own reset 1.1 s later; earlier ones are not cancelled.
+      this.Invoke("VypniKlik", 1.1f);
+      Debug.Log((object) "H ");
+    }
+  }
+
+  private void VypniKlik() => this.anim.SetBool("kick", false);
+}
