@@ -17,7 +17,7 @@ public class ambient : MonoBehaviour
       this.anim.SetBool("ambient", true);
       // Resets are never cancelled: pressing at 0 s and 1 s clears the bool at 2.4 s.
       this.Invoke("VypniKlik", 2.4f);
-      Debug.Log((object) "A");
+      Debug.Log("A");
     }
   }
 

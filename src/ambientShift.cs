@@ -16,13 +16,13 @@ public class ambientShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("ambient", false);
-        Debug.Log((object) "A Shift ukonci");
+        Debug.Log("A Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("ambient", true);
-        Debug.Log((object) "A Shift");
+        Debug.Log("A Shift");
         this.loopAktivni = true;
       }
     }

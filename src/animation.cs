@@ -17,7 +17,7 @@ public class animation : MonoBehaviour
       this.anim.SetBool("klikihak", true);
       // VypniKlik is called by name 0.2 s later, so renaming it stops the reset.
       this.Invoke("VypniKlik", 0.2f);
-      Debug.Log((object) "F ");
+      Debug.Log("F ");
     }
   }
 

@@ -17,7 +17,7 @@ public class bass : MonoBehaviour
       this.anim.SetBool("bass", true);
       // Every press queues its own reset 1.1 s later; earlier ones are not cancelled.
       this.Invoke("VypniKlik", 1.1f);
-      Debug.Log((object) "S ");
+      Debug.Log("S ");
     }
   }
 

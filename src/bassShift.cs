@@ -16,13 +16,13 @@ public class bassShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("bass", false);
-        Debug.Log((object) "S Shift ukonci");
+        Debug.Log("S Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("bass", true);
-        Debug.Log((object) "S Shift");
+        Debug.Log("S Shift");
         this.loopAktivni = true;
       }
     }

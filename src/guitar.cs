@@ -17,7 +17,7 @@ public class guitar : MonoBehaviour
       this.anim.SetBool("guitar", true);
       // Resets are never cancelled: pressing at 0 s and 0.5 s clears the bool at 1.1 s.
       this.Invoke("VypniKlik", 1.1f);
-      Debug.Log((object) "D");
+      Debug.Log("D");
     }
   }
 

@@ -16,13 +16,13 @@ public class guitarShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("guitar", false);
-        Debug.Log((object) "D Shift ukonci");
+        Debug.Log("D Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("guitar", true);
-        Debug.Log((object) "D Shift");
+        Debug.Log("D Shift");
         this.loopAktivni = true;
       }
     }

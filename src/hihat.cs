@@ -17,7 +17,7 @@ public class hihat : MonoBehaviour
       this.anim.SetBool("hihat", true);
       // VypniKlik is called by name 1.1 s later, so renaming it stops the reset.
       this.Invoke("VypniKlik", 1.1f);
-      Debug.Log((object) "F ");
+      Debug.Log("F ");
     }
   }
 

@@ -16,13 +16,13 @@ public class hihatShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("hihat", false);
-        Debug.Log((object) "F Shift ukonci");
+        Debug.Log("F Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("hihat", true);
-        Debug.Log((object) "F Shift");
+        Debug.Log("F Shift");
         this.loopAktivni = true;
       }
     }

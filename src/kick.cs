@@ -17,7 +17,7 @@ public class kick : MonoBehaviour
       this.anim.SetBool("kick", true);
       // Every press queues its own reset 1.1 s later; earlier ones are not cancelled.
       this.Invoke("VypniKlik", 1.1f);
-      Debug.Log((object) "H ");
+      Debug.Log("H ");
     }
   }
 

@@ -16,13 +16,13 @@ public class kickShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("kick", false);
-        Debug.Log((object) "H Shift ukonci");
+        Debug.Log("H Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("kick", true);
-        Debug.Log((object) "H Shift");
+        Debug.Log("H Shift");
         this.loopAktivni = true;
       }
     }

@@ -17,7 +17,7 @@ public class krychle : MonoBehaviour
       this.anim.SetBool("krychle", true);
       // Resets are never cancelled: pressing at 0 s and 1 s clears the bool at 1.3 s.
       this.Invoke("VypniKlik", 1.3f);
-      Debug.Log((object) "A ");
+      Debug.Log("A ");
     }
   }
 

@@ -16,13 +16,13 @@ public class krychleShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("krychle", false);
-        Debug.Log((object) "A Shift ukonci");
+        Debug.Log("A Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("krychle", true);
-        Debug.Log((object) "A Shift");
+        Debug.Log("A Shift");
         this.loopAktivni = true;
       }
     }

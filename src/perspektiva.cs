@@ -17,7 +17,7 @@ public class perspektiva : MonoBehaviour
       this.anim.SetBool("perspektiva", true);
       // VypniKlik is called by name 0.2 s later, so renaming it stops the reset.
       this.Invoke("VypniKlik", 0.2f);
-      Debug.Log((object) "S ");
+      Debug.Log("S ");
     }
   }
 

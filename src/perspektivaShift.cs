@@ -16,13 +16,13 @@ public class perspektivaShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("perspektiva", false);
-        Debug.Log((object) "S Shift ukonci");
+        Debug.Log("S Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("perspektiva", true);
-        Debug.Log((object) "S Shift");
+        Debug.Log("S Shift");
         this.loopAktivni = true;
       }
     }

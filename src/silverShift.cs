@@ -16,13 +16,13 @@ public class silverShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("silver", false);
-        Debug.Log((object) "J Shift ukonci");
+        Debug.Log("J Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("silver", true);
-        Debug.Log((object) "J Shift");
+        Debug.Log("J Shift");
         this.loopAktivni = true;
       }
     }

@@ -17,7 +17,7 @@ public class snare : MonoBehaviour
       this.anim.SetBool("snare", true);
       // Resets are never cancelled: pressing at 0 s and 0.5 s clears the bool at 1 s.
       this.Invoke("VypniKlik", 1f);
-      Debug.Log((object) "K");
+      Debug.Log("K");
     }
   }
 

@@ -16,13 +16,13 @@ public class snareShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("snare", false);
-        Debug.Log((object) "K Shift ukonci");
+        Debug.Log("K Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("snare", true);
-        Debug.Log((object) "K Shift");
+        Debug.Log("K Shift");
         this.loopAktivni = true;
       }
     }

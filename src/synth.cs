@@ -17,7 +17,7 @@ public class synth : MonoBehaviour
       this.anim.SetBool("synth", true);
       // VypniKlik is called by name 2.3 s later, so renaming it stops the reset.
       this.Invoke("VypniKlik", 2.3f);
-      Debug.Log((object) "L ");
+      Debug.Log("L ");
     }
   }
 

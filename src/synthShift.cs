@@ -16,13 +16,13 @@ public class synthShift : MonoBehaviour
       if (this.loopAktivni)
       {
         this.anim.SetBool("synth", false);
-        Debug.Log((object) "L Shift ukonci");
+        Debug.Log("L Shift ukonci");
         this.loopAktivni = false;
       }
       else
       {
         this.anim.SetBool("synth", true);
-        Debug.Log((object) "L Shift");
+        Debug.Log("L Shift");
         this.loopAktivni = true;
       }
     }
